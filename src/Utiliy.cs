@@ -44,6 +44,10 @@ namespace ScubaDivingTools
         /// </summary>
         public const int DensitaH2O_Dolce = 1000;
         public const int DensitaH2O_Salata = 1025;
+        /// <summary>
+        /// Thermal conductivity of neoprene in W/(m K), used for the heat lost through a wetsuit.
+        /// </summary>
+        public const double Conducibilita_Neoprene = 0.054;
 
 
 
@@ -439,6 +443,17 @@ namespace ScubaDivingTools
             double BSA = 0;
             BSA = 0.007184 * Math.Pow(Kg, 0.425) * Math.Pow(Altezza, 0.725);
             return Math.Round(BSA, arrotonda);
+        }
+        /// <summary>
+        /// Heat in watts lost by conduction through the wetsuit, Fourier's law
+        /// Q = k*A*(Tcorpo-Tacqua)/spessore with the thickness in mm turned into metres: 1.85 m2,
+        /// 37 C body, 15 C water and 5 mm give 439.56 W.
+        /// </summary>
+        public static double ConduzioneCalore(double Superficie, double T_corpo, double T_acqua, double Spessore_mm, int arrotonda)
+        {
+            double Q = 0;
+            Q = Conducibilita_Neoprene * Superficie * (T_corpo - T_acqua) / (Spessore_mm / 1000);
+            return Math.Round(Q, arrotonda);
         }
 
     }

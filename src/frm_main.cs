@@ -118,6 +118,9 @@ namespace ScubaDivingTools
 		/// </summary>
 		void Frm_mainFormClosing(object sender, FormClosingEventArgs e)
 		{
+			// Unhooked first: Mono's Application.Exit closes this form again, which would call
+			// back here without end.
+			this.FormClosing -= this.Frm_mainFormClosing;
 			Application.Exit();
 		}
 		
@@ -244,7 +247,6 @@ namespace ScubaDivingTools
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.AutoSize = true;
 			this.ClientSize = new System.Drawing.Size(492, 473);
 			this.Controls.Add(this.menuStrip1);
 			this.IsMdiContainer = true;

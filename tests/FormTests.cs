@@ -1,0 +1,97 @@
+using System;
+using System.Windows.Forms;
+using NUnit.Framework;
+
+namespace ScubaDivingTools.Tests
+{
+    /// <summary>
+    /// Finds a form's controls by Name, as the designer names them.
+    /// </summary>
+    static class Ui
+    {
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        public static double Numero(Control parent, string name)
+        {
+            return double.Parse(Find<Control>(parent, name).Text);
+        }
+    }
+
+    [TestFixture]
+    public class FormTests
+    {
+        static void Imposta(Form f, string name, decimal value)
+        {
+            Ui.Find<NumericUpDown>(f, name).Value = value;
+        }
+
+        static void Calcola(Form f)
+        {
+            Ui.Find<Button>(f, "btn_calcola").PerformClick();
+        }
+
+        [Test]
+        public void END_ShowsPressuresAndEquivalentDepth()
+        {
+            using (frm_END f = new frm_END())
+            {
+                f.Show();
+                Calcola(f);
+                Assert.AreEqual(3.16, Ui.Numero(f, "txt_phe"), 1e-9);
+                Assert.AreEqual(3.16, Ui.Numero(f, "txt_pn2"), 1e-9);
+                Assert.AreEqual(30, Ui.Numero(f, "txt_end"), 1e-9);
+
+                Imposta(f, "nud_fn2", 64);
+                Imposta(f, "nud_metri", 40);
+                Calcola(f);
+                Assert.AreEqual(3.95, Ui.Numero(f, "txt_phe"), 1e-9);
+                Assert.AreEqual(3.2, Ui.Numero(f, "txt_pn2"), 1e-9);
+                Assert.AreEqual(30.51, Ui.Numero(f, "txt_end"), 1e-9);
+            }
+        }
+
+        [Test]
+        public void Archimede_ShowsGasWeightAndBuoyancyForEachWater()
+        {
+            using (frm_Archimede f = new frm_Archimede())
+            {
+                f.Show();
+                Calcola(f);
+                Assert.AreEqual(3.68, Ui.Numero(f, "txt_peso_gas"), 1e-9);
+                Assert.AreEqual(98.1, Ui.Numero(f, "txt_spinta"), 1e-9);
+
+                Ui.Find<RadioButton>(f, "rb_salata").Checked = true;
+                Imposta(f, "nud_pressione", 232);
+                Imposta(f, "nud_litri", 12);
+                Imposta(f, "nud_temperatura", 10);
+                Imposta(f, "nud_fo2", 32);
+                Calcola(f);
+                Assert.AreEqual(3.58, Ui.Numero(f, "txt_peso_gas"), 1e-9);
+                Assert.AreEqual(100.55, Ui.Numero(f, "txt_spinta"), 1e-9);
+            }
+        }
+
+        [Test]
+        public void ConduzioneCalore_ShowsSurfaceAndHeatFlow()
+        {
+            using (frm_ConduzioneCalore f = new frm_ConduzioneCalore())
+            {
+                f.Show();
+                Calcola(f);
+                Assert.AreEqual(1.85, Ui.Numero(f, "txt_superficie"), 1e-9);
+                Assert.AreEqual(439.56, Ui.Numero(f, "txt_calore"), 1e-9);
+
+                Imposta(f, "nud_peso", 80);
+                Imposta(f, "nud_altezza", 180);
+                Imposta(f, "nud_temp_acqua", 10);
+                Imposta(f, "nud_spessore", 7);
+                Calcola(f);
+                Assert.AreEqual(2.0, Ui.Numero(f, "txt_superficie"), 1e-9);
+                Assert.AreEqual(416.57, Ui.Numero(f, "txt_calore"), 1e-9);
+            }
+        }
+    }
+}
