@@ -272,7 +272,7 @@ namespace ScubaDivingTools
 					d_CNS +=  Convert.ToDouble(dataGridView1["clm_CNS", currentCol].Value);
 					d_OTU +=  Convert.ToDouble(dataGridView1["clm_OTU", currentCol].Value);
 					d_Litri +=  Convert.ToDouble(dataGridView1["clm_Litri", currentCol].Value);
-					d_VC +=  Convert.ToDouble(dataGridView1["clm_vc", currentCol].Value);
+					d_VC +=  Convert.ToDouble(dataGridView1["clm_VC", currentCol].Value);
 					d_Runtime +=  Convert.ToDouble(dataGridView1["clm_Tempo", currentCol].Value);
 					
 					// Runtime is cumulative, so each row shows the elapsed time up to the end of
@@ -310,7 +310,7 @@ namespace ScubaDivingTools
 			dataGridView1["clm_CNS", i].Value = Utiliy.CNS(m_tempo, m_ppO2,1);
 			dataGridView1["clm_OTU", i].Value = Utiliy.OUT(m_tempo, m_ppO2, 1);
 			dataGridView1["clm_EAD", i].Value = Utiliy.EAD(m_fO2, m_profondita, 2);
-			dataGridView1["clm_vc", i].Value = Utiliy.vc(m_tempo,m_ppO2, 5).ToString();
+			dataGridView1["clm_VC", i].Value = Utiliy.vc(m_tempo,m_ppO2, 5).ToString();
 			// Subtracts this row's gas from the shared balance, so the order of calls matters.
 			// Each row's "L in Bomb" is what remains after it.
 			g_Capacita_Bombola = g_Capacita_Bombola - Convert.ToDouble(dataGridView1["clm_Litri", i].Value);
@@ -339,8 +339,10 @@ namespace ScubaDivingTools
 		
 		private void CheckBox1CheckedChanged(object sender, System.EventArgs e)
 		{
-			// The grid starts read-only; this checkbox turns direct cell editing on and off.
-			dataGridView1.ReadOnly = checkBox1.Checked;
+			// The grid starts read-only; ticked lets the cells be typed into, unticked makes them
+			// read-only again. The columns are set too, since Mono keeps their own ReadOnly.
+			dataGridView1.ReadOnly = !checkBox1.Checked;
+			foreach (DataGridViewColumn c in dataGridView1.Columns) c.ReadOnly = !checkBox1.Checked;
 		}
 		/// <summary>
 		/// Clean up any resources being used.
