@@ -173,8 +173,8 @@ namespace ScubaDivingTools
             return miscelaEAD;
         }
         /// <summary>
-        /// Only the no-helium branch computes anything; with fHe above zero the result is 0. The
-        /// arrotonda argument is not applied.
+        /// Weighs each gas share (O2 1.333, N2 1.165, He 0.166) and multiplies by the depth; the
+        /// helium term applies whatever fHe is. The arrotonda argument is not applied.
         /// </summary>
         public static double TND(double fO2, double fN2, double fHe, double metri, int arrotonda)
         {
@@ -183,13 +183,7 @@ namespace ScubaDivingTools
             fN2 = fN2 / 100;
             fHe = fHe / 100;
 
-            if (fHe > 0)
-            {
-            }//if
-            else
-            {
                 TND = (fO2 * 1.33300 + fN2 * 1.16500 + fHe * 0.16600) * metri / 1;
-            }//else
             return TND;
         }//TND
         /// <summary>

@@ -51,9 +51,8 @@ namespace ScubaDivingTools.Utility
             doc.XmlResolver = null;
             doc.Load(fileloc);
 
-            // Reads only elements named "en", while the writer creates "Book", so a freshly
-            // written file loads as an empty list. A missing file throws.
-            XmlNodeList elementlist = doc.GetElementsByTagName("en");
+            // Reads the "Book" elements that writearraylist creates. A missing file throws.
+            XmlNodeList elementlist = doc.GetElementsByTagName("Book");
             int count = elementlist.Count;
 
             foreach (XmlNode s in elementlist)
