@@ -93,5 +93,48 @@ namespace ScubaDivingTools.Tests
                 Assert.AreEqual(416.57, Ui.Numero(f, "txt_calore"), 1e-9);
             }
         }
+
+        static decimal Valore(Form f, string name)
+        {
+            return Ui.Find<NumericUpDown>(f, name).Value;
+        }
+
+        [Test]
+        public void Nitrox_DerivesTheThirdValueInEachModeAndRaisesThePpO2Alarm()
+        {
+            using (frm_Nitrox f = new frm_Nitrox())
+            {
+                f.Show();
+                ComboBox modo = Ui.Find<ComboBox>(f, "cmb_selezioneCalcolo");
+                PictureBox allarme = Ui.Find<PictureBox>(f, "pb_ppo2");
+
+                modo.SelectedIndex = 0;
+                Imposta(f, "nud_fo2", 32);
+                Imposta(f, "nud_ppo2", 1.4m);
+                Calcola(f);
+                Assert.AreEqual(33.75m, Valore(f, "nud_mod"));
+                Assert.AreEqual(68m, Valore(f, "nud_fn2"));
+                Assert.AreEqual(27.66m, Valore(f, "nud_ead"));
+                Assert.IsNotNull(allarme.Image);
+
+                modo.SelectedIndex = 1;
+                Imposta(f, "nud_fo2", 32);
+                Imposta(f, "nud_mod", 30);
+                Calcola(f);
+                Assert.AreEqual(1.28m, Valore(f, "nud_ppo2"));
+                Assert.AreEqual(68m, Valore(f, "nud_fn2"));
+                Assert.AreEqual(24.43m, Valore(f, "nud_ead"));
+                Assert.IsNull(allarme.Image);
+
+                modo.SelectedIndex = 2;
+                Imposta(f, "nud_mod", 30);
+                Imposta(f, "nud_ppo2", 1.6m);
+                Calcola(f);
+                Assert.AreEqual(40m, Valore(f, "nud_fo2"));
+                Assert.AreEqual(60m, Valore(f, "nud_fn2"));
+                Assert.AreEqual(20.38m, Valore(f, "nud_ead"));
+                Assert.IsNotNull(allarme.Image);
+            }
+        }
     }
 }
