@@ -235,7 +235,8 @@ namespace ScubaDivingTools
             double con1 = 0;
             con = (ppo2 - 0.50000) / 0.50000;
             int sign = Math.Sign(con);
-            if (sign == -1) { con = con * -1; }
+            // Below 0.5 bar no tolerance units accrue.
+            if (sign == -1) { con = 0; }
             con1 = Math.Pow(con, 0.833333333);
             con1 = t * con1;
             return Math.Round(con1,2);
@@ -252,8 +253,8 @@ namespace ScubaDivingTools
             double cns = 0;
             ppo2_arr = ppo2; ppo2_arr = Math.Round(ppo2_arr, 1);
             // Invariant culture keeps the decimal point so the cases match under a comma-decimal
-            // locale.
-            switch (ppo2_arr.ToString("0.0", CultureInfo.InvariantCulture))
+            // locale. Above 1.6 the table ends, so the shortest limit, 1.6's 45 minutes, applies.
+            switch (Math.Min(ppo2_arr, 1.6).ToString("0.0", CultureInfo.InvariantCulture))
             {
 
                 case "1.6":

@@ -17,6 +17,12 @@ namespace ScubaDivingTools.Tests
             Assert.AreEqual(36.5628, Utiliy.TND(32, 68, 0, 30, 2), 1e-4);
         }
 
+        [Test]
+        public void CNS_AboveTheTableUsesItsShortestLimit()
+        {
+            Assert.AreEqual(100, Utiliy.CNS(45, 1.7, 1), 1e-9);
+        }
+
         static ArrayList Record(string id, string autore, string editore)
         {
             return new ArrayList(new object[] { id, autore, editore });
