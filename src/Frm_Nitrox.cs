@@ -51,7 +51,7 @@ namespace ScubaDivingTools
         private void mod_ppo2()
         {
             // Assigning a Value outside a NumericUpDown's Minimum/Maximum throws, so a derived
-            // result out of range stops the rest of the calculation.
+            // result out of range stops the rest of the calculation and Btn_calcolaClick reports it.
             nud_fo2.Value = System.Convert.ToDecimal(Utiliy.fo2_USING_mod_AND_ppo2(Convert.ToDouble(nud_mod.Value), Convert.ToDouble( nud_ppo2.Value),2));
             nud_fn2.Value = 100 - nud_fo2.Value;
             // EAD runs after fo2 is written, so it uses the freshly computed oxygen share.
@@ -59,7 +59,7 @@ namespace ScubaDivingTools
         }
         private void fo2_mod()
         {
-            // Derived PpO2 above the control's maximum of 3 throws instead of being shown.
+            // Derived PpO2 above the control's maximum of 3 throws; Btn_calcolaClick reports it.
             nud_ppo2.Value = System.Convert.ToDecimal(Utiliy.ppo2_USING_fo2_AND_mod(Convert.ToDouble(nud_fo2.Value), Convert.ToDouble( nud_mod.Value), 2));
             nud_fn2.Value = 100 - nud_fo2.Value;
             nud_ead.Value = System.Convert.ToDecimal(Utiliy.EAD(Convert.ToDouble(nud_fo2.Value), Convert.ToDouble( nud_mod.Value), 2));
@@ -149,6 +149,10 @@ namespace ScubaDivingTools
         {
             int item = 1;
             item = cmb_selezioneCalcolo.SelectedIndex;
+            // A derived value outside its field's range, or an infinite one from 0% O2, throws
+            // while it is assigned; the message says so and the calculation stops there.
+            try
+            {
             switch (item)
             {
                 case 0:
@@ -168,6 +172,11 @@ namespace ScubaDivingTools
                     break;
 
 
+            }
+            }
+            catch (Exception ex) when (ex is ArgumentOutOfRangeException || ex is OverflowException)
+            {
+                MessageBox.Show("Risultato fuori dai limiti del campo: controlla i valori inseriti.");
             }
            // The alarm runs in every mode, checking either the entered or the derived PpO2.
            allarmi();

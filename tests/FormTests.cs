@@ -33,6 +33,26 @@ namespace ScubaDivingTools.Tests
             Ui.Find<Button>(f, "btn_calcola").PerformClick();
         }
 
+        /// <summary>
+        /// Clicks Calcola, closing the message box it opens; returns whether one opened.
+        /// </summary>
+        static bool CalcolaConMessaggio(Form f)
+        {
+            bool messaggio = false;
+            using (Timer chiudi = new Timer())
+            {
+                chiudi.Interval = 100;
+                chiudi.Tick += delegate
+                {
+                    foreach (Form aperta in Application.OpenForms)
+                        if (aperta.Modal) { messaggio = true; aperta.Close(); break; }
+                };
+                chiudi.Start();
+                Calcola(f);
+            }
+            return messaggio;
+        }
+
         [Test]
         public void END_ShowsPressuresAndEquivalentDepth()
         {
@@ -99,7 +119,7 @@ namespace ScubaDivingTools.Tests
             return Ui.Find<NumericUpDown>(f, name).Value;
         }
 
-        [Test]
+        [Test, Timeout(30000)]
         public void Nitrox_DerivesTheThirdValueInEachModeAndRaisesThePpO2Alarm()
         {
             using (frm_Nitrox f = new frm_Nitrox())
@@ -134,6 +154,15 @@ namespace ScubaDivingTools.Tests
                 Assert.AreEqual(60m, Valore(f, "nud_fn2"));
                 Assert.AreEqual(20.38m, Valore(f, "nud_ead"));
                 Assert.IsNotNull(allarme.Image);
+
+                // A derived value the field can't hold is reported, not thrown.
+                modo.SelectedIndex = 1;
+                Imposta(f, "nud_fo2", 100);
+                Imposta(f, "nud_mod", 40);
+                Assert.IsTrue(CalcolaConMessaggio(f), "PpO2 5 is over the field's 3");
+                modo.SelectedIndex = 0;
+                Imposta(f, "nud_fo2", 0);
+                Assert.IsTrue(CalcolaConMessaggio(f), "0% O2 gives an infinite MOD");
             }
         }
     }
