@@ -23,7 +23,7 @@ namespace ScubaDivingTools
 		private System.Windows.Forms.NumericUpDown nud_Consumo_Diver;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.Label label2;
-		private System.Windows.Forms.Label lbl_tot_OUT;
+		private System.Windows.Forms.Label lbl_tot_OTU;
 		private System.Windows.Forms.Label lbl_tot_CNS;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.Label label4;
@@ -281,7 +281,7 @@ namespace ScubaDivingTools
 				}
 				
 				lbl_tot_CNS.Text = d_CNS.ToString();
-				lbl_tot_OUT.Text = d_OTU.ToString();
+				lbl_tot_OTU.Text = d_OTU.ToString();
 				lbl_tot_consumo_litri.Text = d_Litri.ToString();
 				lbl_tot_vc.Text = d_VC.ToString();
 				lbl_runtime.Text = d_Runtime.ToString();
@@ -308,7 +308,7 @@ namespace ScubaDivingTools
 		{
 			dataGridView1["clm_ppO2", i].Value = m_ppO2;
 			dataGridView1["clm_CNS", i].Value = Utiliy.CNS(m_tempo, m_ppO2,1);
-			dataGridView1["clm_OTU", i].Value = Utiliy.OUT(m_tempo, m_ppO2, 1);
+			dataGridView1["clm_OTU", i].Value = Utiliy.OTU(m_tempo, m_ppO2, 1);
 			dataGridView1["clm_EAD", i].Value = Utiliy.EAD(m_fO2, m_profondita, 2);
 			dataGridView1["clm_VC", i].Value = Utiliy.vc(m_tempo,m_ppO2, 5).ToString();
 			// Subtracts this row's gas from the shared balance, so the order of calls matters.
@@ -398,7 +398,7 @@ namespace ScubaDivingTools
 			this.label14 = new System.Windows.Forms.Label();
 			this.nud_PressioneBombola = new System.Windows.Forms.NumericUpDown();
 			this.nud_LitraggioBombola = new System.Windows.Forms.NumericUpDown();
-			this.lbl_tot_OUT = new System.Windows.Forms.Label();
+			this.lbl_tot_OTU = new System.Windows.Forms.Label();
 			this.lbl_tot_CNS = new System.Windows.Forms.Label();
 			this.label3 = new System.Windows.Forms.Label();
 			this.label4 = new System.Windows.Forms.Label();
@@ -821,14 +821,14 @@ namespace ScubaDivingTools
 									0});
 			this.nud_LitraggioBombola.ValueChanged += new System.EventHandler(this.nud_LitraggioBombola_ValueChanged);
 			// 
-			// lbl_tot_OUT
+			// lbl_tot_OTU
 			// 
-			this.lbl_tot_OUT.AutoSize = true;
-			this.lbl_tot_OUT.Location = new System.Drawing.Point(648, 336);
-			this.lbl_tot_OUT.Name = "lbl_tot_OUT";
-			this.lbl_tot_OUT.Size = new System.Drawing.Size(13, 13);
-			this.lbl_tot_OUT.TabIndex = 16;
-			this.lbl_tot_OUT.Text = "0";
+			this.lbl_tot_OTU.AutoSize = true;
+			this.lbl_tot_OTU.Location = new System.Drawing.Point(648, 336);
+			this.lbl_tot_OTU.Name = "lbl_tot_OTU";
+			this.lbl_tot_OTU.Size = new System.Drawing.Size(13, 13);
+			this.lbl_tot_OTU.TabIndex = 16;
+			this.lbl_tot_OTU.Text = "0";
 			// 
 			// lbl_tot_CNS
 			// 
@@ -1050,7 +1050,7 @@ namespace ScubaDivingTools
 			this.Controls.Add(this.label11);
 			this.Controls.Add(this.btn_Somma);
 			this.Controls.Add(this.lbl_tot_CNS);
-			this.Controls.Add(this.lbl_tot_OUT);
+			this.Controls.Add(this.lbl_tot_OTU);
 			this.Controls.Add(this.label2);
 			this.Controls.Add(this.label1);
 			this.Controls.Add(this.dataGridView1);

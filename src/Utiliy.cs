@@ -229,7 +229,7 @@ namespace ScubaDivingTools
         /// <param name="t">tempo effettivo trascorso a quella respirazione ppo2</param>
         /// <param name="ppo2">pressione parziale o2</param>
         /// <returns>ritorna le unità di tolleranza all'ossigeno accumulate fino a quel momento</returns>
-        public static double OUT(double t, double ppo2, int arrotonda)
+        public static double OTU(double t, double ppo2, int arrotonda)
         {
             double con = 0;
             double con1 = 0;

@@ -66,7 +66,7 @@ namespace ScubaDivingTools.Tests
                 Assert.AreEqual(1829.5, Ui.Numero(f, "lbl_tot_consumo_litri"), 1e-9);
                 Assert.AreEqual(24.5, Ui.Numero(f, "lbl_runtime"), 1e-9);
                 Assert.AreEqual(5.19, Ui.Numero(f, "lbl_tot_CNS"), 1e-9);
-                Assert.AreEqual(15.1, Ui.Numero(f, "lbl_tot_OUT"), 1e-9);
+                Assert.AreEqual(15.1, Ui.Numero(f, "lbl_tot_OTU"), 1e-9);
                 Assert.AreEqual(0.00038, Ui.Numero(f, "lbl_tot_vc"), 1e-12);
             }
         }
