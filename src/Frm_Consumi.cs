@@ -185,7 +185,7 @@ namespace ScubaDivingTools
 		private void calcolaRighe()
 		{
 			//valori delle celle 
-			double d_Profondia_Metro_precedente = 0; //valore di profondita'
+			double d_Profondita_Metro_precedente = 0; //valore di profondita'
 			double d_Profondita_Metro = 0; //valore di profondita'
 			double d_Tempo = 0;
 			int i_Consumo_LitriMinuto = (int)nud_Consumo_Diver.Value;
@@ -196,18 +196,18 @@ namespace ScubaDivingTools
 			
 			// Rows are processed top to bottom because each row is compared with the one above and
 			// draws gas from the shared balance left by earlier rows.
-			for(int currentCol = 0; currentCol < dataGridView1.Rows.Count; currentCol++)    
+			for(int currentRow = 0; currentRow < dataGridView1.Rows.Count; currentRow++)    
 			{  
 				try{
 					// Row 0 is only the starting point for the first segment. It gets no gas or
 					// oxygen figures, so its cells stay empty and count as zero in the totals.
-					if(currentCol > 0)
+					if(currentRow > 0)
 					{
-			         	d_Profondia_Metro_precedente = Convert.ToDouble(dataGridView1["clm_Profondita", currentCol - 1].Value);
+			         	d_Profondita_Metro_precedente = Convert.ToDouble(dataGridView1["clm_Profondita", currentRow - 1].Value);
 			         	
-			         	i_fO2 = Convert.ToInt32(dataGridView1["clm_fO2", currentCol].Value);
-			         	d_Profondita_Metro = Convert.ToDouble(dataGridView1["clm_Profondita", currentCol].Value);
-						d_Tempo = Convert.ToDouble(dataGridView1["clm_Tempo", currentCol].Value);
+			         	i_fO2 = Convert.ToInt32(dataGridView1["clm_fO2", currentRow].Value);
+			         	d_Profondita_Metro = Convert.ToDouble(dataGridView1["clm_Profondita", currentRow].Value);
+						d_Tempo = Convert.ToDouble(dataGridView1["clm_Tempo", currentRow].Value);
 			         	d_pressione_assoluta_bar = Utiliy.da_Metri_a_Bar(d_Profondita_Metro,false, 1);
 						// ppO2 is absolute pressure times the O2 percentage over 100, so fO2 is
 						// stored as a whole percent, e.g. 32, not 0.32.
@@ -215,37 +215,36 @@ namespace ScubaDivingTools
 						
 						// The same depth as the previous row is a level segment. Its gas is rate x
 						// minutes x (depth/10 + 1), e.g. 20 x 10 x (30/10 + 1) = 800 L.
-						if(d_Profondia_Metro_precedente == d_Profondita_Metro)
+						if(d_Profondita_Metro_precedente == d_Profondita_Metro)
 						{
-							dataGridView1["clmFase", currentCol].Value = imageList1.Images[2];
-							dataGridView1["clm_Litri", currentCol].Value = i_Consumo_LitriMinuto * d_Tempo * (d_Profondita_Metro / 10 + 1);
-							calcoli_comuni(d_Profondita_Metro, d_Tempo, i_Consumo_LitriMinuto, d_ppO2, i_fO2, currentCol);
+							dataGridView1["clmFase", currentRow].Value = imageList1.Images[2];
+							dataGridView1["clm_Litri", currentRow].Value = i_Consumo_LitriMinuto * d_Tempo * (d_Profondita_Metro / 10 + 1);
+							calcoli_comuni(d_Profondita_Metro, d_Tempo, i_Consumo_LitriMinuto, d_ppO2, i_fO2, currentRow);
 							
 							
 						}
 						
 						
-						if(d_Profondia_Metro_precedente != d_Profondita_Metro)
+						if(d_Profondita_Metro_precedente != d_Profondita_Metro)
 						{
 							
 						    // Getting deeper shows arrow_down (image 0); getting shallower shows
 						    // arrow_up (image 1). Level rows use arrow_right (image 2).
-						    if(d_Profondia_Metro_precedente < d_Profondita_Metro)
-						    	dataGridView1["clmFase", currentCol].Value = imageList1.Images[0];
+						    if(d_Profondita_Metro_precedente < d_Profondita_Metro)
+						    	dataGridView1["clmFase", currentRow].Value = imageList1.Images[0];
 						    else 
-						    	dataGridView1["clmFase", currentCol].Value = imageList1.Images[1];
+						    	dataGridView1["clmFase", currentRow].Value = imageList1.Images[1];
 						         
-							double[] shit = new double[1];
 							// For a depth change the segment time is not taken from the user.
 							// Index 0 of the result is the gas used and index 1 is the travel
 							// time, which replaces the Tempo cell so runtime and toxicity use it.
-							shit = Utiliy.trasferiemento(d_Profondia_Metro_precedente, d_Profondita_Metro, (int)numericUpDown1.Value, (int)numericUpDown2.Value, (int)nud_Consumo_Diver.Value, (int)nud_Consumo_Diver.Value);
+							double[] consumo_durata = Utiliy.trasferimento(d_Profondita_Metro_precedente, d_Profondita_Metro, (int)numericUpDown1.Value, (int)numericUpDown2.Value, (int)nud_Consumo_Diver.Value, (int)nud_Consumo_Diver.Value);
 							
-							dataGridView1["clm_Litri", currentCol].Value = shit[0].ToString(); // Litri Consumo
-							d_Tempo = shit[1];   
-							dataGridView1["clm_Tempo", currentCol].Value = shit[1].ToString(); // tempo 
+							dataGridView1["clm_Litri", currentRow].Value = consumo_durata[0].ToString(); // Litri Consumo
+							d_Tempo = consumo_durata[1];   
+							dataGridView1["clm_Tempo", currentRow].Value = consumo_durata[1].ToString(); // tempo 
 						
-							calcoli_comuni(d_Profondita_Metro, d_Tempo, i_Consumo_LitriMinuto, d_ppO2, i_fO2, currentCol);
+							calcoli_comuni(d_Profondita_Metro, d_Tempo, i_Consumo_LitriMinuto, d_ppO2, i_fO2, currentRow);
 						}
 					}
 				}
@@ -267,17 +266,17 @@ namespace ScubaDivingTools
 			double d_Runtime = 0;
 			
 			try{
-				for(int currentCol = 0; currentCol < dataGridView1.Rows.Count; currentCol++)    
+				for(int currentRow = 0; currentRow < dataGridView1.Rows.Count; currentRow++)    
 				{
-					d_CNS +=  Convert.ToDouble(dataGridView1["clm_CNS", currentCol].Value);
-					d_OTU +=  Convert.ToDouble(dataGridView1["clm_OTU", currentCol].Value);
-					d_Litri +=  Convert.ToDouble(dataGridView1["clm_Litri", currentCol].Value);
-					d_VC +=  Convert.ToDouble(dataGridView1["clm_VC", currentCol].Value);
-					d_Runtime +=  Convert.ToDouble(dataGridView1["clm_Tempo", currentCol].Value);
+					d_CNS +=  Convert.ToDouble(dataGridView1["clm_CNS", currentRow].Value);
+					d_OTU +=  Convert.ToDouble(dataGridView1["clm_OTU", currentRow].Value);
+					d_Litri +=  Convert.ToDouble(dataGridView1["clm_Litri", currentRow].Value);
+					d_VC +=  Convert.ToDouble(dataGridView1["clm_VC", currentRow].Value);
+					d_Runtime +=  Convert.ToDouble(dataGridView1["clm_Tempo", currentRow].Value);
 					
 					// Runtime is cumulative, so each row shows the elapsed time up to the end of
 					// that segment.
-					dataGridView1["clm_Runtime", currentCol].Value = d_Runtime;
+					dataGridView1["clm_Runtime", currentRow].Value = d_Runtime;
 				}
 				
 				lbl_tot_CNS.Text = d_CNS.ToString();

@@ -314,8 +314,8 @@ namespace ScubaDivingTools
         /// going up at the upper end. Depths are truncated to whole metres for the loop count, and
         /// an equal start and end gives [0, 0]. A zero speed makes the time infinite or NaN.
         /// </summary>
-        public static double[] trasferiemento(double prof_iniz, double prof_finale,
-            int vel_dicendente, int vel_ascendente, int consumo_assetto, int consumo_lavoro)
+        public static double[] trasferimento(double prof_iniz, double prof_finale,
+            int vel_discendente, int vel_ascendente, int consumo_assetto, int consumo_lavoro)
         {
             double[] consumo_durata = new double[2];
             double cons = 0; double durata = 0; double consumo = 0;
@@ -324,7 +324,7 @@ namespace ScubaDivingTools
             if (prof_iniz < prof_finale)//scendo
             {
                 distanza = prof_finale - prof_iniz;
-                tempo = (distanza / vel_dicendente);
+                tempo = (distanza / vel_discendente);
                 conv = tempo / distanza;
                 cons = prof_iniz;
                 int i = 0;
