@@ -76,18 +76,17 @@ namespace ScubaDivingTools
         }
         /// <summary>
         /// Density-aware version: 10 m of sea water gives 1025*9.81*10 = 100552 Pa, so 1.01 bar
-        /// gauge and 2.01 bar absolute. press_atm is computed but only bar plus 1 is returned.
+        /// gauge and 2.01 bar absolute.
         /// </summary>
         public static double da_Metri_a_Bar(double metri, bool Mare, int arrotonda)
         {
 
-            int DensitaH2O = 0; double bar = 0; double press_atm = 0;
+            int DensitaH2O = 0; double bar = 0;
             if (Mare) { DensitaH2O = DensitaH2O_Salata; }
             else { DensitaH2O = DensitaH2O_Dolce; }
             double p = 0;
             p = (DensitaH2O * g * metri);
             bar = p * (1E-05); bar = Math.Round(bar, 2);
-            press_atm = p * (9.9E-06); press_atm = Math.Round(press_atm, 2);
             return bar + 1;
         }
         /// <summary>
@@ -183,7 +182,7 @@ namespace ScubaDivingTools
             fN2 = fN2 / 100;
             fHe = fHe / 100;
 
-                TND = (fO2 * 1.33300 + fN2 * 1.16500 + fHe * 0.16600) * metri / 1;
+                TND = (fO2 * 1.33300 + fN2 * 1.16500 + fHe * 0.16600) * metri;
             return TND;
         }//TND
         /// <summary>
@@ -319,7 +318,7 @@ namespace ScubaDivingTools
         {
             double[] consumo_durata = new double[2];
             double cons = 0; double durata = 0; double consumo = 0;
-            double distanza = 0; double tempo = 0; double conv = 0; double prof_media = 0;
+            double distanza = 0; double tempo = 0; double conv = 0;
 
             if (prof_iniz < prof_finale)//scendo
             {
@@ -375,7 +374,7 @@ namespace ScubaDivingTools
             //                                            28.84 (g/mole) x        : peso molecolare dell'aria secca - applico % O2 e % N2
             //32 peso molecolare ossigeno
 
-            double n = 0; double T1 = 0; double peso1 = 0; double g = 0; double peso2a = 0; double peso2a_kg = 0;
+            double n = 0; double T1 = 0; double peso1 = 0; double peso2a = 0; double peso2a_kg = 0;
             T1 = T + 273;//kelvin
             n = p * V / (0.0821 * T1);//n moli
 
@@ -392,8 +391,7 @@ namespace ScubaDivingTools
         }
 
         /// <summary>
-        /// Returns d*g*Vb in newtons; the parameter g hides the class constant. V and Spo1 are not
-        /// returned.
+        /// Returns d*g*Vb in newtons; the parameter g hides the class constant.
         /// </summary>
         public static double SpintaArchimede(double d, double Vb, double g, int arrotonda)
         {
@@ -406,11 +404,9 @@ namespace ScubaDivingTools
             //                          g = accelerazione di gravità pari a 9.81 m/s2
             //                          A = peso specifico fluido immerso espresso in [kg/m3]
             //                          V = volume del corpo immerso nel fluido espresso in [m3]
-            double V = 0; double Spo = 0; double Spo1 = 0;
+            double Spo = 0;
 
-            V = d * Vb;
             Spo = d * g * Vb;
-            Spo1 = Spo / g;
             return Math.Round(Spo, arrotonda);
         }
         /// <summary>
@@ -423,11 +419,9 @@ namespace ScubaDivingTools
             //                          A = peso specifico fluido immerso espresso in [kg/m3]
             //                          V = volume del corpo immerso nel fluido espresso in [m3]
 
-            double Vol = 0; double Spo = 0; double Spo1 = 0;
+            double Spo = 0;
 
-            Vol = d * V;
             Spo = d * g * V;
-            Spo1 = Spo / g;
             return Math.Round(Spo, arrotonda);
         }
         /// <summary>

@@ -53,7 +53,6 @@ namespace ScubaDivingTools.Utility
 
             // Reads the "Book" elements that writearraylist creates. A missing file throws.
             XmlNodeList elementlist = doc.GetElementsByTagName("Book");
-            int count = elementlist.Count;
 
             foreach (XmlNode s in elementlist)
             {
