@@ -154,22 +154,22 @@ namespace ScubaDivingTools
         /// </summary>
         public static double[] END(double fN2, double metri, int arrotonda)
         {
-            double[] miscelaEAD = new double[3];
-            double pHe = 0; double pN2 = 0; double END = 0; double mod_m = 0;
+            double[] miscelaEND = new double[3];
+            double pHe = 0; double pN2 = 0; double END = 0; double bar = 0;
 
-            mod_m = da_Metri_a_Bar(metri, 2);//conversione  metri in bar
-            pHe = 0.79 * mod_m;//pressioneHe
-            pN2 = (fN2 / 100) * mod_m;//pressioneN2
+            bar = da_Metri_a_Bar(metri, 2);//conversione  metri in bar
+            pHe = 0.79 * bar;//pressioneHe
+            pN2 = (fN2 / 100) * bar;//pressioneN2
 
             END = pN2 / 0.79;
             END = da_Bar_a_Metri(END);//trasformazione in metri
             END = Math.Round(END, 2);
 
-            miscelaEAD[0] = pHe;
-            miscelaEAD[1] = pN2;
-            miscelaEAD[2] = END;
+            miscelaEND[0] = pHe;
+            miscelaEND[1] = pN2;
+            miscelaEND[2] = END;
 
-            return miscelaEAD;
+            return miscelaEND;
         }
         /// <summary>
         /// Weighs each gas share (O2 1.333, N2 1.165, He 0.166) and multiplies by the depth; the
@@ -213,12 +213,11 @@ namespace ScubaDivingTools
         /// Inverse of EAD: given an equivalent air depth, returns the real depth for the mix. 24.43
         /// m with 32% gives about 30 m. fo2 of 100 divides by zero.
         /// </summary>
-        public static double P(double ead, double fo2, int arrotonda)
+        public static double da_EAD_a_Metri(double ead, double fo2, int arrotonda)
         {
             double N2 = 0.790;
-            double metri_N2 = 0;
-            metri_N2=(N2 * (ead + 10))/(1-(fo2 / 100))-10;
-            double metri=metri_N2;
+            double metri = 0;
+            metri=(N2 * (ead + 10))/(1-(fo2 / 100))-10;
             metri=Math.Round(metri,arrotonda);
             return metri;
         }
