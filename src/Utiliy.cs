@@ -182,7 +182,7 @@ namespace ScubaDivingTools
             fN2 = fN2 / 100;
             fHe = fHe / 100;
 
-                TND = (fO2 * 1.33300 + fN2 * 1.16500 + fHe * 0.16600) * metri;
+            TND = (fO2 * 1.33300 + fN2 * 1.16500 + fHe * 0.16600) * metri;
             return TND;
         }//TND
         /// <summary>
